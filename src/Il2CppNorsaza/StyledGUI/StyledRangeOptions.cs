@@ -1,0 +1,111 @@
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+
+namespace Il2CppNorsaza.StyledGUI;
+
+/// <summary>
+/// Only the pointer constructor is exposed here, so instances wrap existing native objects. Their
+/// fields can still be changed through the setters.
+/// </summary>
+public class StyledRangeOptions : PropertyAttribute
+{
+	public unsafe float min
+	{
+		get
+		{
+			// The address is the object pointer plus the native field offset, e.g. 0x2000 + 0x10 =
+			// 0x2010. The sum is built unsigned, and the checked cast to nint throws
+			// OverflowException if it leaves the pointer range.
+			return *(float*)(checked((nint)unchecked((ulong)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(StyledRangeOptions.NativeFieldInfoPtr_min))));
+		}
+		// A float holds no reference, so it is written in place without the write barrier.
+		set
+		{
+			*(float*)(checked((nint)unchecked((ulong)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(StyledRangeOptions.NativeFieldInfoPtr_min)))) = value;
+		}
+	}
+
+	public unsafe float max
+	{
+		get
+		{
+			return *(float*)(checked((nint)unchecked((ulong)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(StyledRangeOptions.NativeFieldInfoPtr_max))));
+		}
+		set
+		{
+			*(float*)(checked((nint)unchecked((ulong)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(StyledRangeOptions.NativeFieldInfoPtr_max)))) = value;
+		}
+	}
+
+	public unsafe string displayLabel
+	{
+		get
+		{
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(checked((nint)unchecked((ulong)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(StyledRangeOptions.NativeFieldInfoPtr_displayLabel)))));
+		}
+		set
+		{
+			IntPtr pointer = base.Pointer;
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, checked((nint)unchecked((ulong)pointer + (ulong)IL2CPP.il2cpp_field_get_offset(StyledRangeOptions.NativeFieldInfoPtr_displayLabel))), IL2CPP.ManagedStringToIl2Cpp(value));
+		}
+	}
+
+	public unsafe Il2CppStringArray options
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)(checked((nint)unchecked((ulong)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(StyledRangeOptions.NativeFieldInfoPtr_options))));
+			Il2CppStringArray result;
+			// A zero field pointer means the native array is unset. It maps to null instead of a
+			// wrapper around address zero.
+			if (intPtr == IntPtr.Zero)
+			{
+				result = null;
+			}
+			else
+			{
+				result = Il2CppObjectPool.Get<Il2CppStringArray>(intPtr);
+			}
+			return result;
+		}
+		set
+		{
+			IntPtr pointer = base.Pointer;
+			// The array field is a reference, so the store goes through the write barrier like the
+			// string field.
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, checked((nint)unchecked((ulong)pointer + (ulong)IL2CPP.il2cpp_field_get_offset(StyledRangeOptions.NativeFieldInfoPtr_options))), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_min;
+
+	private static readonly IntPtr NativeFieldInfoPtr_max;
+
+	private static readonly IntPtr NativeFieldInfoPtr_displayLabel;
+
+	private static readonly IntPtr NativeFieldInfoPtr_options;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Single_Single_String_Il2CppStringArray_0;
+
+	static StyledRangeOptions()
+	{
+		Il2CppClassPointerStore<StyledRangeOptions>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Norsaza.StyledGUI", "StyledRangeOptions");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<StyledRangeOptions>.NativeClassPtr);
+		StyledRangeOptions.NativeFieldInfoPtr_min = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StyledRangeOptions>.NativeClassPtr, "min");
+		StyledRangeOptions.NativeFieldInfoPtr_max = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StyledRangeOptions>.NativeClassPtr, "max");
+		StyledRangeOptions.NativeFieldInfoPtr_displayLabel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StyledRangeOptions>.NativeClassPtr, "displayLabel");
+		StyledRangeOptions.NativeFieldInfoPtr_options = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StyledRangeOptions>.NativeClassPtr, "options");
+		StyledRangeOptions.NativeMethodInfoPtr__ctor_Public_Void_Single_Single_String_Il2CppStringArray_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StyledRangeOptions>.NativeClassPtr, 100663540);
+	}
+
+	public StyledRangeOptions(IntPtr pointer) : base(pointer)
+	{
+	}
+}

@@ -1,0 +1,47 @@
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+
+namespace Il2CppNorsaza.StyledGUI;
+
+/// <summary>
+/// Wraps a native attribute whose only field is an int spacing value. Instances come only from
+/// existing native pointers.
+/// </summary>
+public class StyledSpace : PropertyAttribute
+{
+	public unsafe int space
+	{
+		get
+		{
+			return *(int*)(checked((nint)unchecked((ulong)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(StyledSpace.NativeFieldInfoPtr_space))));
+		}
+		// An int holds no reference, so it is written in place without the GC write barrier.
+		set
+		{
+			*(int*)(checked((nint)unchecked((ulong)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(StyledSpace.NativeFieldInfoPtr_space)))) = value;
+		}
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_space;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+	static StyledSpace()
+	{
+		Il2CppClassPointerStore<StyledSpace>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Norsaza.StyledGUI", "StyledSpace");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<StyledSpace>.NativeClassPtr);
+		StyledSpace.NativeFieldInfoPtr_space = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StyledSpace>.NativeClassPtr, "space");
+		StyledSpace.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StyledSpace>.NativeClassPtr, 100663541);
+	}
+
+	public StyledSpace(IntPtr pointer) : base(pointer)
+	{
+	}
+}
