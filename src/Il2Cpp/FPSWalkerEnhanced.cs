@@ -516,6 +516,18 @@ public class FPSWalkerEnhanced : UnityEngine.MonoBehaviour
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
     
+    [CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 43528, XrefRangeEnd = 43535, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+    public unsafe void FallingDamageAlert(float fallDistance)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IntPtr* ptr = stackalloc IntPtr[1];
+        // A value argument goes by the address of its value.
+        *ptr = (IntPtr)(&fallDistance);
+        IntPtr num = default(IntPtr);
+        IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FallingDamageAlert_Private_Void_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref num);
+        Il2CppException.RaiseExceptionIfNecessary(num);
+    }
+    
     [CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 43535, XrefRangeEnd = 43538, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(0)]
     public unsafe FPSWalkerEnhanced()

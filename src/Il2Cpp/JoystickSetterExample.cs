@@ -149,6 +149,46 @@ public class JoystickSetterExample : MonoBehaviour
 		JoystickSetterExample.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickSetterExample>.NativeClassPtr, 100663426u);
 	}
 
+	public unsafe void ModeChanged(int index)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** ptr = stackalloc void*[1];
+		*ptr = &index;
+		IntPtr ___exception = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(JoystickSetterExample.NativeMethodInfoPtr_ModeChanged_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ___exception);
+		Il2CppException.RaiseExceptionIfNecessary(___exception);
+	}
+
+	public unsafe void AxisChanged(int index)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** ptr = stackalloc void*[1];
+		*ptr = &index;
+		IntPtr ___exception = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(JoystickSetterExample.NativeMethodInfoPtr_AxisChanged_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ___exception);
+		Il2CppException.RaiseExceptionIfNecessary(___exception);
+	}
+
+	public unsafe void SnapX(bool value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** ptr = stackalloc void*[1];
+		*ptr = &value;
+		IntPtr ___exception = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(JoystickSetterExample.NativeMethodInfoPtr_SnapX_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ___exception);
+		Il2CppException.RaiseExceptionIfNecessary(___exception);
+	}
+
+	public unsafe void SnapY(bool value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** ptr = stackalloc void*[1];
+		*ptr = &value;
+		IntPtr ___exception = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(JoystickSetterExample.NativeMethodInfoPtr_SnapY_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ___exception);
+		Il2CppException.RaiseExceptionIfNecessary(___exception);
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 43667, XrefRangeEnd = 43672, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Update()

@@ -379,6 +379,21 @@ namespace Il2Cpp
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 43626, XrefRangeEnd = 43627, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        public static float ClampAngle(float angle, float min, float max)
+        {
+            void** args = stackalloc void*[3];
+            args[0] = &angle;
+            args[1] = &min;
+            args[2] = &max;
+            System.IntPtr exception = default;
+            // A static method has no instance, so zero is passed in its place.
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClampAngle_Public_Static_Single_Single_Single_Single_0, System.IntPtr.Zero, args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            // The float comes back boxed.
+            return *(float*) IL2CPP.il2cpp_object_unbox(result);
+        }
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 43627, XrefRangeEnd = 43640, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public SmoothMouseLook() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SmoothMouseLook>.NativeClassPtr))

@@ -46,7 +46,7 @@ public class ETFXMouseOrbit : MonoBehaviour
 	private static readonly IntPtr NativeMethodInfoPtr_LateUpdate_Private_Void_0;
 
 	/// <summary>
-	/// Handle for the native static ClampAngle; no managed wrapper calls it.
+	/// Handle for the native static ClampAngle, which has no instance.
 	/// </summary>
 	private static readonly IntPtr NativeMethodInfoPtr_ClampAngle_Public_Static_Single_Single_Single_Single_0;
 
@@ -307,6 +307,19 @@ public class ETFXMouseOrbit : MonoBehaviour
 		// object.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe static float ClampAngle(float angle, float min, float max)
+	{
+		void** ptr = stackalloc void*[3];
+		*ptr = &angle;
+		ptr[1] = &min;
+		ptr[2] = &max;
+		IntPtr exc = default(IntPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClampAngle_Public_Static_Single_Single_Single_Single_0, IntPtr.Zero, ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		// The native float comes back boxed and is read through the unboxed address.
+		return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	/// <summary>

@@ -56,9 +56,18 @@ namespace Il2CppEpicToonFX
                 NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_Respawn_d__7>.NativeClassPtr, 100663506);
             }
 
+            public unsafe _Respawn_d__7(int __1__state) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_Respawn_d__7>.NativeClassPtr))
+            {
+                IntPtr* intPtr = stackalloc IntPtr[1];
+                *intPtr = (IntPtr)(&__1__state);
+                IntPtr num = default;
+                IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+                Il2CppException.RaiseExceptionIfNecessary(num);
+            }
+
             /// <summary>
-            /// Wraps an existing native iterator instance; instances come from Respawn rather than
-            /// being built here.
+            /// Wraps an existing native iterator instance, such as the one Respawn returns, without
+            /// running its native constructor.
             /// </summary>
             public _Respawn_d__7(IntPtr pointer) : base(pointer) { }
 

@@ -53,6 +53,19 @@ public class StyledEnum : PropertyAttribute
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
+    public unsafe StyledEnum(string options, int top, int down) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StyledEnum>.NativeClassPtr))
+    {
+      IntPtr exception = default(IntPtr);
+      void** args = stackalloc void*[3];
+      // Arguments go in the native signature's order: the string as a native string, the ints by
+      // address.
+      args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(options);
+      args[1] = &top;
+      args[2] = &down;
+      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
     /// <summary>
     /// Wraps a native object that already exists; nothing is allocated and no native constructor
     /// runs.

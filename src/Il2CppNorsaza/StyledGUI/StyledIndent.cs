@@ -12,10 +12,6 @@ namespace Il2CppNorsaza.StyledGUI;
 public class StyledIndent : PropertyAttribute
 {
     private static readonly IntPtr NativeFieldInfoPtr_indent;
-    /// <summary>
-    /// No managed constructor uses this handle, so a new instance can only come from wrapping an
-    /// existing pointer.
-    /// </summary>
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 
     static StyledIndent()
@@ -26,6 +22,15 @@ public class StyledIndent : PropertyAttribute
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<StyledIndent>.NativeClassPtr);
         NativeFieldInfoPtr_indent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StyledIndent>.NativeClassPtr, "indent");
         NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StyledIndent>.NativeClassPtr, 100663531);
+    }
+
+    public unsafe StyledIndent(int indent) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StyledIndent>.NativeClassPtr))
+    {
+      IntPtr exception = default(IntPtr);
+      void** args = stackalloc void*[1];
+      args[0] = &indent;
+      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     public StyledIndent(IntPtr pointer) : base(pointer)

@@ -16,10 +16,6 @@ namespace Il2CppNorsaza.StyledGUI
 		private static readonly IntPtr NativeFieldInfoPtr_value;
 		private static readonly IntPtr NativeFieldInfoPtr_keyword;
 		private static readonly IntPtr NativeFieldInfoPtr_type;
-		/// <summary>
-		/// Only the string constructor has a managed counterpart; this int handle is looked up but
-		/// never invoked here.
-		/// </summary>
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_0;
 
@@ -48,6 +44,15 @@ namespace Il2CppNorsaza.StyledGUI
 		  IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
 		  // An exception thrown natively surfaces here, after the object has been allocated but
 		  // before its fields are set.
+		  Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
+		public unsafe StyledInteractive(int value) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StyledInteractive>.NativeClassPtr))
+		{
+		  IntPtr exception = default(IntPtr);
+		  void** args = stackalloc void*[1];
+		  args[0] = &value;
+		  IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
 		  Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -17,10 +17,6 @@ namespace Il2CppNorsaza.StyledGUI
 		private static readonly IntPtr NativeFieldInfoPtr_top;
 		private static readonly IntPtr NativeFieldInfoPtr_down;
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_0;
-		/// <summary>
-		/// The constructor taking two extra ints is resolved but has no managed overload, so top
-		/// and down can only be set afterwards through their setters.
-		/// </summary>
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_Int32_Int32_0;
 
 		static StyledMask()
@@ -47,6 +43,18 @@ namespace Il2CppNorsaza.StyledGUI
 			// The single options argument becomes a native string for the native constructor.
 			args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(options);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 44663, XrefRangeEnd = 44669, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+		public unsafe StyledMask(string options, int top, int down) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StyledMask>.NativeClassPtr))
+		{
+			IntPtr exception = (IntPtr)0;
+			void** args = stackalloc void*[3];
+			args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(options);
+			args[1] = &top;
+			args[2] = &down;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

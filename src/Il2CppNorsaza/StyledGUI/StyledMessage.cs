@@ -19,8 +19,7 @@ namespace Il2CppNorsaza.StyledGUI
 		private static readonly IntPtr NativeFieldInfoPtr_Down;
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_String_0;
 		/// <summary>
-		/// Only the two-string constructor is exposed; the Top and Down spacing is written later
-		/// through the properties.
+		/// The constructor that also sets the Top and Down spacing.
 		/// </summary>
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_String_Single_Single_0;
 
@@ -53,6 +52,19 @@ namespace Il2CppNorsaza.StyledGUI
 			// The native constructor runs on the freshly allocated object, and the wrapper takes
 			// no ownership beyond that pointer.
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 44672, XrefRangeEnd = 44675, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+		public unsafe StyledMessage(string Type, string Message, float Top, float Down) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StyledMessage>.NativeClassPtr))
+		{
+			IntPtr exception = (IntPtr)0;
+			void** args = stackalloc void*[4];
+			args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(Type);
+			args[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(Message);
+			args[2] = &Top;
+			args[3] = &Down;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

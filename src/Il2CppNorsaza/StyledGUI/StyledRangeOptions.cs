@@ -11,8 +11,7 @@ using UnityEngine;
 namespace Il2CppNorsaza.StyledGUI;
 
 /// <summary>
-/// Only the pointer constructor is exposed here, so instances wrap existing native objects. Their
-/// fields can still be changed through the setters.
+/// Binding for a native range attribute; its fields are read and written in native memory.
 /// </summary>
 public class StyledRangeOptions : PropertyAttribute
 {
@@ -103,6 +102,19 @@ public class StyledRangeOptions : PropertyAttribute
 		StyledRangeOptions.NativeFieldInfoPtr_displayLabel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StyledRangeOptions>.NativeClassPtr, "displayLabel");
 		StyledRangeOptions.NativeFieldInfoPtr_options = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StyledRangeOptions>.NativeClassPtr, "options");
 		StyledRangeOptions.NativeMethodInfoPtr__ctor_Public_Void_Single_Single_String_Il2CppStringArray_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StyledRangeOptions>.NativeClassPtr, 100663540);
+	}
+
+	public unsafe StyledRangeOptions(float min, float max, string displayLabel, Il2CppStringArray options) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StyledRangeOptions>.NativeClassPtr))
+	{
+		IntPtr exc = default;
+		// Floats go by address, the label as a native string and the array as its native pointer.
+		void** args = stackalloc void*[4];
+		args[0] = &min;
+		args[1] = &max;
+		args[2] = (void*)IL2CPP.ManagedStringToIl2Cpp(displayLabel);
+		args[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(options);
+		IL2CPP.il2cpp_runtime_invoke(StyledRangeOptions.NativeMethodInfoPtr__ctor_Public_Void_Single_Single_String_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public StyledRangeOptions(IntPtr pointer) : base(pointer)

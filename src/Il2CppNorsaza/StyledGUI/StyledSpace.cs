@@ -11,8 +11,7 @@ using UnityEngine;
 namespace Il2CppNorsaza.StyledGUI;
 
 /// <summary>
-/// Wraps a native attribute whose only field is an int spacing value. Instances come only from
-/// existing native pointers.
+/// Wraps a native attribute whose only field is an int spacing value.
 /// </summary>
 public class StyledSpace : PropertyAttribute
 {
@@ -39,6 +38,15 @@ public class StyledSpace : PropertyAttribute
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<StyledSpace>.NativeClassPtr);
 		StyledSpace.NativeFieldInfoPtr_space = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StyledSpace>.NativeClassPtr, "space");
 		StyledSpace.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StyledSpace>.NativeClassPtr, 100663541);
+	}
+
+	public unsafe StyledSpace(int space) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StyledSpace>.NativeClassPtr))
+	{
+		IntPtr exc = default;
+		// The single int argument goes by address, so the one-element argument array holds &space.
+		void* arg = &space;
+		IL2CPP.il2cpp_runtime_invoke(StyledSpace.NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &arg, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public StyledSpace(IntPtr pointer) : base(pointer)

@@ -12,7 +12,7 @@ namespace Il2CppNorsaza.StyledGUI;
 
 /// <summary>
 /// Binding for a native text-label attribute with text, alignment, a disabled flag, and top and
-/// down floats. Only the parameterless native constructor has a managed constructor here.
+/// down floats. Each native constructor has a managed one here.
 /// </summary>
 public class StyledText : PropertyAttribute
 {
@@ -124,6 +124,28 @@ public class StyledText : PropertyAttribute
 		// Fields keep whatever the native parameterless constructor assigns; set them afterwards
 		// through the properties.
 		IL2CPP.il2cpp_runtime_invoke(StyledText.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe StyledText(TextAnchor alignment, bool disabled) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StyledText>.NativeClassPtr))
+	{
+		IntPtr exc = default;
+		void** args = stackalloc void*[2];
+		args[0] = &alignment;
+		args[1] = &disabled;
+		IL2CPP.il2cpp_runtime_invoke(StyledText.NativeMethodInfoPtr__ctor_Public_Void_TextAnchor_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe StyledText(TextAnchor alignment, bool disabled, float top, float down) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StyledText>.NativeClassPtr))
+	{
+		IntPtr exc = default;
+		void** args = stackalloc void*[4];
+		args[0] = &alignment;
+		args[1] = &disabled;
+		args[2] = &top;
+		args[3] = &down;
+		IL2CPP.il2cpp_runtime_invoke(StyledText.NativeMethodInfoPtr__ctor_Public_Void_TextAnchor_Boolean_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
