@@ -17,11 +17,7 @@ public unsafe class EpicToonFXTests
         orbit.LateUpdate();
         Assert.Equal(new[] { $"ctor {orbit.Pointer}", $"Start {orbit.Pointer}", $"LateUpdate {orbit.Pointer}" }, log);
 
-        Native.Body<ETFXMouseOrbit>(100663494, (self, args) =>
-        {
-            Assert.Equal(IntPtr.Zero, self);
-            return IL2CPP.BoxIl2CppValue(Math.Clamp(*(float*)args[0], *(float*)args[1], *(float*)args[2]));
-        });
+        Native.Body<ETFXMouseOrbit>(100663494, Native.ClampAngle);
         Assert.Equal(-20f, ETFXMouseOrbit.ClampAngle(-45f, -20f, 80f));
         Assert.Equal(30f, ETFXMouseOrbit.ClampAngle(30f, -20f, 80f));
     }

@@ -53,11 +53,7 @@ public unsafe class Il2CppTests
         look.Update();
         Assert.Equal(new[] { $"ctor {look.Pointer}", $"Start {look.Pointer}", $"Update {look.Pointer}" }, log);
 
-        Native.Body<SmoothMouseLook>(100663411, (self, args) =>
-        {
-            Assert.Equal(IntPtr.Zero, self);
-            return IL2CPP.BoxIl2CppValue(Math.Clamp(*(float*)args[0], *(float*)args[1], *(float*)args[2]));
-        });
+        Native.Body<SmoothMouseLook>(100663411, Native.ClampAngle);
         Assert.Equal(60f, SmoothMouseLook.ClampAngle(75f, -60f, 60f));
         Assert.Equal(-20f, SmoothMouseLook.ClampAngle(-20f, -60f, 60f));
     }

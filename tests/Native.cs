@@ -51,6 +51,13 @@ internal static unsafe class Native
         return IntPtr.Zero;
     });
 
+    /// <summary>A static ClampAngle body as the game's: the angle clamped to [min, max], boxed.</summary>
+    public static IntPtr ClampAngle(IntPtr self, void** args)
+    {
+        Assert.Equal(IntPtr.Zero, self);
+        return IL2CPP.BoxIl2CppValue(Math.Clamp(*(float*)args[0], *(float*)args[1], *(float*)args[2]));
+    }
+
     /// <summary>The address of a field of a native object, found from the object's own class.</summary>
     public static IntPtr Field(IntPtr obj, string name) =>
         obj + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(*(IntPtr*)obj, name));
