@@ -468,35 +468,32 @@ public class FPSWalkerEnhanced : UnityEngine.MonoBehaviour
     [CallerCount(0)]
     public unsafe void Start()
     {
-        IntPtr num = default(IntPtr);
-        void** ptr = null;
+        IntPtr exception = default(IntPtr);
         // A null argument array is passed because the native method takes no parameters.
-        IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         // Any managed exception thrown inside native code is captured in this pointer and rethrown
         // here, so native failures surface as managed exceptions after the call returns.
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
     [CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 43462, XrefRangeEnd = 43524, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(0)]
     public unsafe void FixedUpdate()
     {
-        IntPtr num = default(IntPtr);
-        void** ptr = null;
+        IntPtr exception = default(IntPtr);
         // Forwarded with no arguments; the physics step logic runs entirely in native code.
-        IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixedUpdate_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixedUpdate_Private_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
     [CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 43524, XrefRangeEnd = 43527, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(0)]
     public unsafe void Update()
     {
-        IntPtr num = default(IntPtr);
-        void** ptr = null;
+        IntPtr exception = default(IntPtr);
         // Forwarded with no arguments; per-frame logic runs in native code.
-        IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
     [CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 43527, XrefRangeEnd = 43528, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -505,27 +502,27 @@ public class FPSWalkerEnhanced : UnityEngine.MonoBehaviour
     {
         // This call only checks that the wrapper still points at a native object, so a destroyed
         // or unbound instance fails before any arguments are built.
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)hit);
-        IntPtr num = default(IntPtr);
+        *ptr = Il2CppObjectBaseToPtr(hit);
+        IntPtr exception = default(IntPtr);
         // The argument array holds one native object pointer, in the order the native method's
         // parameters are declared; a null hit passes a zero pointer instead of throwing, unlike
         // the instance pointer.
-        IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnControllerColliderHit_Private_Void_ControllerColliderHit_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnControllerColliderHit_Private_Void_ControllerColliderHit_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
     [CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 43528, XrefRangeEnd = 43535, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void FallingDamageAlert(float fallDistance)
     {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* ptr = stackalloc IntPtr[1];
         // A value argument goes by the address of its value.
         *ptr = (IntPtr)(&fallDistance);
-        IntPtr num = default(IntPtr);
-        IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FallingDamageAlert_Private_Void_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exception = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FallingDamageAlert_Private_Void_Single_0, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
     [CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 43535, XrefRangeEnd = 43538, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -533,12 +530,11 @@ public class FPSWalkerEnhanced : UnityEngine.MonoBehaviour
     public unsafe FPSWalkerEnhanced()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FPSWalkerEnhanced>.NativeClassPtr))
     {
-        IntPtr num = default(IntPtr);
-        void** ptr = null;
-        IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref num);
+        IntPtr exception = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         // If the native constructor throws, the exception surfaces here after the native object is
         // already allocated.
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
     /// <summary>

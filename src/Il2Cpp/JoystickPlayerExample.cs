@@ -105,11 +105,11 @@ public class JoystickPlayerExample : MonoBehaviour
     public unsafe void FixedUpdate()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr = default(IntPtr);
-        // Native exceptions come back through intPtr and are rethrown as managed exceptions on the
-        // next line.
-        IntPtr exc = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixedUpdate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr exception = default(IntPtr);
+        // Native exceptions come back through exception and are rethrown as managed exceptions on
+        // the next line.
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixedUpdate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(153)]
@@ -117,9 +117,9 @@ public class JoystickPlayerExample : MonoBehaviour
     public unsafe JoystickPlayerExample()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<JoystickPlayerExample>.NativeClassPtr))
     {
-        IntPtr intPtr = default(IntPtr);
-        IntPtr exc = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr exception = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>

@@ -290,7 +290,7 @@ public class ETFXMouseOrbit : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		// Start takes no arguments, so the argument array is null; any native exception comes back
 		// through exc instead of unwinding into managed code.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 		// Converts a native exception reported in exc into a managed one; a zero exc means the
 		// call succeeded.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -305,7 +305,7 @@ public class ETFXMouseOrbit : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		// Forwards LateUpdate with no arguments, running the native per-frame orbit step on this
 		// object.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -316,10 +316,10 @@ public class ETFXMouseOrbit : MonoBehaviour
 		ptr[1] = &min;
 		ptr[2] = &max;
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClampAngle_Public_Static_Single_Single_Single_Single_0, IntPtr.Zero, ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClampAngle_Public_Static_Single_Single_Single_Single_0, IntPtr.Zero, ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native float comes back boxed and is read through the unboxed address.
-		return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(float*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	/// <summary>
@@ -334,7 +334,7 @@ public class ETFXMouseOrbit : MonoBehaviour
 		// If the native constructor throws, the allocated object already exists and the exception
 		// is rethrown to the caller.
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -58,11 +58,11 @@ namespace Il2CppEpicToonFX
 
             public unsafe _Respawn_d__7(int __1__state) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_Respawn_d__7>.NativeClassPtr))
             {
-                IntPtr* intPtr = stackalloc IntPtr[1];
-                *intPtr = (IntPtr)(&__1__state);
-                IntPtr num = default;
-                IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = (IntPtr)(&__1__state);
+                IntPtr exception = default;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             /// <summary>
@@ -76,11 +76,10 @@ namespace Il2CppEpicToonFX
             public unsafe void System_IDisposable_Dispose()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num = default;
-                // The returned pointer is unused because the native method returns void; only the
-                // exception slot matters.
-                IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr exception = default;
+                // The native method returns void, so only the exception slot matters.
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             [CallerCount(0)]
@@ -88,13 +87,13 @@ namespace Il2CppEpicToonFX
             public unsafe bool MoveNext()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num = default;
-                IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr exception = default;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native call returns a boxed bool, so the result is unboxed and read as a raw
                 // bool. A null return here would fault, but MoveNext always returns a value on the
                 // native side.
-                return *(bool*)IL2CPP.il2cpp_object_unbox(num2);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -104,12 +103,12 @@ namespace Il2CppEpicToonFX
                 get
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr num = default;
-                    IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
-                    Il2CppException.RaiseExceptionIfNecessary(num);
+                    IntPtr exception = default;
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    Il2CppException.RaiseExceptionIfNecessary(exception);
                     // Both Current getters call separate native accessors, for the generic and
                     // non-generic interfaces, and map a zero pointer to null.
-                    return num2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num2);
+                    return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
                 }
             }
 
@@ -118,11 +117,11 @@ namespace Il2CppEpicToonFX
             public unsafe void System_Collections_IEnumerator_Reset()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num = default;
+                IntPtr exception = default;
                 // Reset is forwarded to the native iterator; whatever it does, including throwing,
                 // surfaces through the exception check below.
-                IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
@@ -132,10 +131,10 @@ namespace Il2CppEpicToonFX
                 get
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr num = default;
-                    IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
-                    Il2CppException.RaiseExceptionIfNecessary(num);
-                    return num2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num2);
+                    IntPtr exception = default;
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    Il2CppException.RaiseExceptionIfNecessary(exception);
+                    return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
                 }
             }
 
@@ -204,9 +203,9 @@ namespace Il2CppEpicToonFX
         [CachedScanResults(RefRangeStart = 4389, RefRangeEnd = 4542, XrefRangeStart = 4389, XrefRangeEnd = 4542, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe ETFXTarget() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ETFXTarget>.NativeClassPtr))
         {
-            IntPtr num = default;
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr exception = default;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -248,9 +247,9 @@ namespace Il2CppEpicToonFX
         public unsafe void Start()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default;
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr exception = default;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -258,9 +257,9 @@ namespace Il2CppEpicToonFX
         public unsafe void SpawnTarget()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default;
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpawnTarget_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr exception = default;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpawnTarget_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -270,15 +269,14 @@ namespace Il2CppEpicToonFX
             // The argument array holds one slot per native parameter; a null collider is passed as
             // a zero pointer, since this uses the null-tolerant conversion rather than the NotNull
             // one used for the instance.
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(col);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(col);
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default;
-            // The native call writes any thrown managed exception into num instead of unwinding
-            // through here; the next line turns it into a managed exception, so nothing should
-            // read num2 before that check.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr exception = default;
+            // The native call writes any thrown managed exception into exception instead of
+            // unwinding through here; the next line turns it into a managed exception.
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -286,13 +284,13 @@ namespace Il2CppEpicToonFX
         public unsafe Il2CppSystem.Collections.IEnumerator Respawn()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default;
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Respawn_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr exception = default;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Respawn_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero pointer means the native method returned null; otherwise the wrapper comes
             // from the object pool, so repeated calls for the same native object can yield the
             // same wrapper.
-            return num2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(num2);
+            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
         }
     }
 }

@@ -34,13 +34,13 @@ namespace Il2CppNorsaza.StyledGUI
     
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 44655, XrefRangeEnd = 44657, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-		public unsafe StyledInteractive(string k) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StyledInteractive>.NativeClassPtr))
+		public unsafe StyledInteractive(string keyword) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StyledInteractive>.NativeClassPtr))
 		{
 		  IntPtr exception = default(IntPtr);
 		  void** args = stackalloc void*[1];
 		  // The keyword is handed over as a native string; any value for the int fields is left to
 		  // the native constructor.
-		  args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(k);
+		  args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(keyword);
 		  IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
 		  // An exception thrown natively surfaces here, after the object has been allocated but
 		  // before its fields are set.

@@ -48,10 +48,10 @@ public class StyledPopupArray : PropertyAttribute
 	public unsafe StyledPopupArray(string array) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StyledPopupArray>.NativeClassPtr))
 	{
 		IntPtr exc = default;
-		IntPtr intPtr = IL2CPP.ManagedStringToIl2Cpp(array);
+		IntPtr arg = IL2CPP.ManagedStringToIl2Cpp(array);
 		// The native constructor takes its single string argument as a one-element pointer array,
-		// so the address of intPtr is passed.
-		IL2CPP.il2cpp_runtime_invoke(StyledPopupArray.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), ref exc);
+		// so the address of arg is passed.
+		IL2CPP.il2cpp_runtime_invoke(StyledPopupArray.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&arg), ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -61,9 +61,9 @@ public class StyledTexturePreview : PropertyAttribute
 	{
 		IntPtr exc = default;
 		// The managed name is converted to a native string before the call. The single argument is
-		// passed as a one-element pointer array through the address of intPtr.
-		IntPtr intPtr = IL2CPP.ManagedStringToIl2Cpp(displayName);
-		IL2CPP.il2cpp_runtime_invoke(StyledTexturePreview.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), ref exc);
+		// passed as a one-element pointer array through the address of arg.
+		IntPtr arg = IL2CPP.ManagedStringToIl2Cpp(displayName);
+		IL2CPP.il2cpp_runtime_invoke(StyledTexturePreview.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&arg), ref exc);
 		// Turns a native exception captured in exc into a managed throw, so a failed native
 		// constructor does not pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
