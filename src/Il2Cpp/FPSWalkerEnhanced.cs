@@ -132,178 +132,178 @@ public class FPSWalkerEnhanced : UnityEngine.MonoBehaviour
             // The value sits at the object's base address plus the field offset; the pointer cast
             // must match the native field type, here a 4-byte float, or adjacent fields get
             // corrupted.
-            IntPtr num = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_walkSpeed));
+            IntPtr num = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_walkSpeed));
             return *(float*)(void*)num;
         }
         set {
-            *(float*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_walkSpeed)) = value;
+            *(float*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_walkSpeed)) = value;
         }
     }
     
     public unsafe float runSpeed
     {
         get {
-            IntPtr num = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_runSpeed));
+            IntPtr num = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_runSpeed));
             return *(float*)(void*)num;
         }
         set {
-            *(float*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_runSpeed)) = value;
+            *(float*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_runSpeed)) = value;
         }
     }
     
     public unsafe bool limitDiagonalSpeed
     {
         get {
-            IntPtr num = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_limitDiagonalSpeed));
+            IntPtr num = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_limitDiagonalSpeed));
             // Booleans are read as a single byte at the field offset; the native layout must store
             // them that way.
             return *(bool*)(void*)num;
         }
         set {
-            *(bool*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_limitDiagonalSpeed)) = value;
+            *(bool*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_limitDiagonalSpeed)) = value;
         }
     }
     
     public unsafe bool toggleRun
     {
         get {
-            IntPtr num = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toggleRun));
+            IntPtr num = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toggleRun));
             return *(bool*)(void*)num;
         }
         set {
-            *(bool*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toggleRun)) = value;
+            *(bool*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toggleRun)) = value;
         }
     }
     
     public unsafe float jumpSpeed
     {
         get {
-            IntPtr num = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jumpSpeed));
+            IntPtr num = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jumpSpeed));
             return *(float*)(void*)num;
         }
         set {
-            *(float*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jumpSpeed)) = value;
+            *(float*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jumpSpeed)) = value;
         }
     }
     
     public unsafe float gravity
     {
         get {
-            IntPtr num = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gravity));
+            IntPtr num = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gravity));
             return *(float*)(void*)num;
         }
         set {
-            *(float*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gravity)) = value;
+            *(float*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gravity)) = value;
         }
     }
     
     public unsafe float fallingDamageThreshold
     {
         get {
-            IntPtr num = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fallingDamageThreshold));
+            IntPtr num = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fallingDamageThreshold));
             return *(float*)(void*)num;
         }
         set {
-            *(float*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fallingDamageThreshold)) = value;
+            *(float*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fallingDamageThreshold)) = value;
         }
     }
     
     public unsafe bool slideWhenOverSlopeLimit
     {
         get {
-            IntPtr num = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slideWhenOverSlopeLimit));
+            IntPtr num = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slideWhenOverSlopeLimit));
             return *(bool*)(void*)num;
         }
         set {
-            *(bool*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slideWhenOverSlopeLimit)) = value;
+            *(bool*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slideWhenOverSlopeLimit)) = value;
         }
     }
     
     public unsafe bool slideOnTaggedObjects
     {
         get {
-            IntPtr num = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slideOnTaggedObjects));
+            IntPtr num = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slideOnTaggedObjects));
             return *(bool*)(void*)num;
         }
         set {
-            *(bool*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slideOnTaggedObjects)) = value;
+            *(bool*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slideOnTaggedObjects)) = value;
         }
     }
     
     public unsafe float slideSpeed
     {
         get {
-            IntPtr num = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slideSpeed));
+            IntPtr num = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slideSpeed));
             return *(float*)(void*)num;
         }
         set {
-            *(float*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slideSpeed)) = value;
+            *(float*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slideSpeed)) = value;
         }
     }
     
     public unsafe bool airControl
     {
         get {
-            IntPtr num = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_airControl));
+            IntPtr num = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_airControl));
             return *(bool*)(void*)num;
         }
         set {
-            *(bool*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_airControl)) = value;
+            *(bool*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_airControl)) = value;
         }
     }
     
     public unsafe float antiBumpFactor
     {
         get {
-            IntPtr num = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_antiBumpFactor));
+            IntPtr num = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_antiBumpFactor));
             return *(float*)(void*)num;
         }
         set {
-            *(float*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_antiBumpFactor)) = value;
+            *(float*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_antiBumpFactor)) = value;
         }
     }
     
     public unsafe int antiBunnyHopFactor
     {
         get {
-            IntPtr num = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_antiBunnyHopFactor));
+            IntPtr num = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_antiBunnyHopFactor));
             // This field is read as a 32-bit integer, so it counts whole units rather than holding
             // a fractional factor.
             return *(int*)(void*)num;
         }
         set {
-            *(int*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_antiBunnyHopFactor)) = value;
+            *(int*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_antiBunnyHopFactor)) = value;
         }
     }
     
     public unsafe UnityEngine.Vector3 moveDirection
     {
         get {
-            IntPtr num = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moveDirection));
+            IntPtr num = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moveDirection));
             // The vector is copied out by value; changing the returned copy does not change the
             // native field unless it is assigned back through the setter.
             return *(UnityEngine.Vector3*)(void*)num;
         }
         set {
-            *(UnityEngine.Vector3*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moveDirection)) = value;
+            *(UnityEngine.Vector3*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moveDirection)) = value;
         }
     }
     
     public unsafe bool grounded
     {
         get {
-            IntPtr num = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_grounded));
+            IntPtr num = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_grounded));
             return *(bool*)(void*)num;
         }
         set {
-            *(bool*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_grounded)) = value;
+            *(bool*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_grounded)) = value;
         }
     }
     
     public unsafe UnityEngine.CharacterController controller
     {
         get {
-            IntPtr value = *(IntPtr*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controller));
+            IntPtr value = *(IntPtr*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controller));
             UnityEngine.CharacterController result;
             // A zero native pointer means the field was never assigned, so null is returned
             // instead of asking the object pool to wrap an empty address.
@@ -319,18 +319,18 @@ public class FPSWalkerEnhanced : UnityEngine.MonoBehaviour
             return result;
         }
         set {
-            IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
             // Object fields must be written through the garbage-collector write barrier rather
             // than a raw pointer store, or the native collector can miss the new reference and
             // free the controller while it is still in use.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controller)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controller)), Il2CppObjectBaseToPtr(value));
         }
     }
     
     public unsafe UnityEngine.Transform myTransform
     {
         get {
-            IntPtr value = *(IntPtr*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myTransform));
+            IntPtr value = *(IntPtr*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myTransform));
             UnityEngine.Transform result;
             // Returns null for an unassigned field; any other pointer is wrapped through the
             // object pool.
@@ -346,117 +346,117 @@ public class FPSWalkerEnhanced : UnityEngine.MonoBehaviour
             return result;
         }
         set {
-            IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
             // Same rule as the controller setter: the reference goes through the write barrier so
             // the native collector tracks it; assigning null stores a zero pointer.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myTransform)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myTransform)), Il2CppObjectBaseToPtr(value));
         }
     }
     
     public unsafe float speed
     {
         get {
-            IntPtr num = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_speed));
+            IntPtr num = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_speed));
             // This float is read straight from the native field with no conversion, so the value
             // is whatever the native code last stored.
             return *(float*)(void*)num;
         }
         set {
-            *(float*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_speed)) = value;
+            *(float*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_speed)) = value;
         }
     }
     
     public unsafe UnityEngine.RaycastHit hit
     {
         get {
-            IntPtr num = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hit));
+            IntPtr num = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hit));
             // The hit struct is copied whole by value, so its contents reflect the field only at
             // the moment of the read.
             return *(UnityEngine.RaycastHit*)(void*)num;
         }
         set {
-            *(UnityEngine.RaycastHit*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hit)) = value;
+            *(UnityEngine.RaycastHit*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hit)) = value;
         }
     }
     
     public unsafe float fallStartLevel
     {
         get {
-            IntPtr num = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fallStartLevel));
+            IntPtr num = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fallStartLevel));
             return *(float*)(void*)num;
         }
         set {
-            *(float*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fallStartLevel)) = value;
+            *(float*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fallStartLevel)) = value;
         }
     }
     
     public unsafe bool falling
     {
         get {
-            IntPtr num = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_falling));
+            IntPtr num = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_falling));
             // Read directly from native memory each time; nothing here caches it between frames.
             return *(bool*)(void*)num;
         }
         set {
-            *(bool*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_falling)) = value;
+            *(bool*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_falling)) = value;
         }
     }
     
     public unsafe float slideLimit
     {
         get {
-            IntPtr num = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slideLimit));
+            IntPtr num = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slideLimit));
             return *(float*)(void*)num;
         }
         set {
-            *(float*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slideLimit)) = value;
+            *(float*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slideLimit)) = value;
         }
     }
     
     public unsafe float rayDistance
     {
         get {
-            IntPtr num = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rayDistance));
+            IntPtr num = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rayDistance));
             return *(float*)(void*)num;
         }
         set {
-            *(float*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rayDistance)) = value;
+            *(float*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rayDistance)) = value;
         }
     }
     
     public unsafe UnityEngine.Vector3 contactPoint
     {
         get {
-            IntPtr num = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_contactPoint));
+            IntPtr num = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_contactPoint));
             // Returned by value; write the whole vector back to change the stored contact point.
             return *(UnityEngine.Vector3*)(void*)num;
         }
         set {
-            *(UnityEngine.Vector3*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_contactPoint)) = value;
+            *(UnityEngine.Vector3*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_contactPoint)) = value;
         }
     }
     
     public unsafe bool playerControl
     {
         get {
-            IntPtr num = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerControl));
+            IntPtr num = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerControl));
             return *(bool*)(void*)num;
         }
         set {
-            *(bool*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerControl)) = value;
+            *(bool*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerControl)) = value;
         }
     }
     
     public unsafe int jumpTimer
     {
         get {
-            IntPtr num = (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jumpTimer));
+            IntPtr num = (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jumpTimer));
             // Read as a 32-bit integer, matching the integer type of the hop counter in native
             // memory.
             return *(int*)(void*)num;
         }
         set {
-            *(int*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jumpTimer)) = value;
+            *(int*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jumpTimer)) = value;
         }
     }
     

@@ -49,7 +49,7 @@ public class StyledEnum : PropertyAttribute
       // The managed string is converted to a native string first, because native code cannot read
       // a managed one.
       args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(options);
-      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -62,7 +62,7 @@ public class StyledEnum : PropertyAttribute
       args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(options);
       args[1] = &top;
       args[2] = &down;
-      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -79,12 +79,12 @@ public class StyledEnum : PropertyAttribute
         get
         {
             // The field offset is fetched at every access and added to the object's base address.
-            IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_options));
+            IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_options));
             return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldPtr);
         }
         set
         {
-            IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference fields go through the GC write barrier so the collector sees the new
             // string; a plain pointer store would skip it.
             IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_options)), IL2CPP.ManagedStringToIl2Cpp(value));
@@ -95,13 +95,13 @@ public class StyledEnum : PropertyAttribute
     {
         get
         {
-            IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_top));
+            IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_top));
             // Value-type fields are copied straight from memory and need no barrier.
             return *(int*)(void*)fieldPtr;
         }
         set
         {
-            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_top)) = value;
+            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_top)) = value;
         }
     }
 
@@ -109,12 +109,12 @@ public class StyledEnum : PropertyAttribute
     {
         get
         {
-            IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_down));
+            IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_down));
             return *(int*)(void*)fieldPtr;
         }
         set
         {
-            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_down)) = value;
+            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_down)) = value;
         }
     }
 }

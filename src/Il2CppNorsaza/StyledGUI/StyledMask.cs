@@ -38,23 +38,23 @@ namespace Il2CppNorsaza.StyledGUI
 		{
 			// Zero means no exception; any other value is raised as an exception once the invoke
 			// returns.
-			IntPtr exception = (IntPtr)0;
+			IntPtr exception = IntPtr.Zero;
 			void** args = stackalloc void*[1];
 			// The single options argument becomes a native string for the native constructor.
 			args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(options);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 44663, XrefRangeEnd = 44669, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe StyledMask(string options, int top, int down) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StyledMask>.NativeClassPtr))
 		{
-			IntPtr exception = (IntPtr)0;
+			IntPtr exception = IntPtr.Zero;
 			void** args = stackalloc void*[3];
 			args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(options);
 			args[1] = &top;
 			args[2] = &down;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -66,12 +66,12 @@ namespace Il2CppNorsaza.StyledGUI
 		{
 			get
 			{
-				IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_options));
+				IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_options));
 				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldPtr);
 			}
 			set
 			{
-				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// New strings are stored through the GC write barrier instead of a direct pointer
 				// store.
 				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_options)), IL2CPP.ManagedStringToIl2Cpp(value));
@@ -82,12 +82,12 @@ namespace Il2CppNorsaza.StyledGUI
 		{
 			get
 			{
-				IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_top));
+				IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_top));
 				return *(int*)(void*)fieldPtr;
 			}
 			set
 			{
-				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_top)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_top)) = value;
 			}
 		}
 
@@ -95,12 +95,12 @@ namespace Il2CppNorsaza.StyledGUI
 		{
 			get
 			{
-				IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_down));
+				IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_down));
 				return *(int*)(void*)fieldPtr;
 			}
 			set
 			{
-				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_down)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_down)) = value;
 			}
 		}
 	}

@@ -43,7 +43,7 @@ namespace Il2CppNorsaza.StyledGUI
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 44669, XrefRangeEnd = 44672, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe StyledMessage(string Type, string Message) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StyledMessage>.NativeClassPtr))
 		{
-			IntPtr exception = (IntPtr)0;
+			IntPtr exception = IntPtr.Zero;
 			// Two argument slots in the order of the native signature, Type first and Message
 			// second.
 			void** args = stackalloc void*[2];
@@ -51,20 +51,20 @@ namespace Il2CppNorsaza.StyledGUI
 			args[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(Message);
 			// The native constructor runs on the freshly allocated object, and the wrapper takes
 			// no ownership beyond that pointer.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 44672, XrefRangeEnd = 44675, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe StyledMessage(string Type, string Message, float Top, float Down) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StyledMessage>.NativeClassPtr))
 		{
-			IntPtr exception = (IntPtr)0;
+			IntPtr exception = IntPtr.Zero;
 			void** args = stackalloc void*[4];
 			args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(Type);
 			args[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(Message);
 			args[2] = &Top;
 			args[3] = &Down;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -76,12 +76,12 @@ namespace Il2CppNorsaza.StyledGUI
 		{
 			get
 			{
-				IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Type));
+				IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Type));
 				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldPtr);
 			}
 			set
 			{
-				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// String assignment allocates a native string and stores it behind the GC write
 				// barrier.
 				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Type)), IL2CPP.ManagedStringToIl2Cpp(value));
@@ -92,12 +92,12 @@ namespace Il2CppNorsaza.StyledGUI
 		{
 			get
 			{
-				IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Message));
+				IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Message));
 				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldPtr);
 			}
 			set
 			{
-				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Message)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
@@ -106,14 +106,14 @@ namespace Il2CppNorsaza.StyledGUI
 		{
 			get
 			{
-				IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Top));
+				IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Top));
 				// Spacing values are 32-bit floats read directly from the object, unlike the int
 				// spacing in StyledEnum and StyledMask.
 				return *(float*)(void*)fieldPtr;
 			}
 			set
 			{
-				*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Top)) = value;
+				*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Top)) = value;
 			}
 		}
 
@@ -121,12 +121,12 @@ namespace Il2CppNorsaza.StyledGUI
 		{
 			get
 			{
-				IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Down));
+				IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Down));
 				return *(float*)(void*)fieldPtr;
 			}
 			set
 			{
-				*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Down)) = value;
+				*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Down)) = value;
 			}
 		}
 	}

@@ -20,14 +20,14 @@ public class StyledPopupArray : PropertyAttribute
 	{
 		get
 		{
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(checked((nint)unchecked((ulong)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(StyledPopupArray.NativeFieldInfoPtr_array)))));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(StyledPopupArray.NativeFieldInfoPtr_array)));
 		}
 		set
 		{
 			IntPtr pointer = base.Pointer;
 			// The store goes through the GC write barrier because the field holds a reference, so
 			// the collector stays aware of the new string.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, checked((nint)unchecked((ulong)pointer + (ulong)IL2CPP.il2cpp_field_get_offset(StyledPopupArray.NativeFieldInfoPtr_array))), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(StyledPopupArray.NativeFieldInfoPtr_array), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 

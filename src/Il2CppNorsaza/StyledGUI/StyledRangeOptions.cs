@@ -20,14 +20,13 @@ public class StyledRangeOptions : PropertyAttribute
 		get
 		{
 			// The address is the object pointer plus the native field offset, e.g. 0x2000 + 0x10 =
-			// 0x2010. The sum is built unsigned, and the checked cast to nint throws
-			// OverflowException if it leaves the pointer range.
-			return *(float*)(checked((nint)unchecked((ulong)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(StyledRangeOptions.NativeFieldInfoPtr_min))));
+			// 0x2010.
+			return *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(StyledRangeOptions.NativeFieldInfoPtr_min));
 		}
 		// A float holds no reference, so it is written in place without the write barrier.
 		set
 		{
-			*(float*)(checked((nint)unchecked((ulong)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(StyledRangeOptions.NativeFieldInfoPtr_min)))) = value;
+			*(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(StyledRangeOptions.NativeFieldInfoPtr_min)) = value;
 		}
 	}
 
@@ -35,11 +34,11 @@ public class StyledRangeOptions : PropertyAttribute
 	{
 		get
 		{
-			return *(float*)(checked((nint)unchecked((ulong)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(StyledRangeOptions.NativeFieldInfoPtr_max))));
+			return *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(StyledRangeOptions.NativeFieldInfoPtr_max));
 		}
 		set
 		{
-			*(float*)(checked((nint)unchecked((ulong)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(StyledRangeOptions.NativeFieldInfoPtr_max)))) = value;
+			*(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(StyledRangeOptions.NativeFieldInfoPtr_max)) = value;
 		}
 	}
 
@@ -47,12 +46,12 @@ public class StyledRangeOptions : PropertyAttribute
 	{
 		get
 		{
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(checked((nint)unchecked((ulong)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(StyledRangeOptions.NativeFieldInfoPtr_displayLabel)))));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(StyledRangeOptions.NativeFieldInfoPtr_displayLabel)));
 		}
 		set
 		{
 			IntPtr pointer = base.Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, checked((nint)unchecked((ulong)pointer + (ulong)IL2CPP.il2cpp_field_get_offset(StyledRangeOptions.NativeFieldInfoPtr_displayLabel))), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(StyledRangeOptions.NativeFieldInfoPtr_displayLabel), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -60,7 +59,7 @@ public class StyledRangeOptions : PropertyAttribute
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(checked((nint)unchecked((ulong)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(StyledRangeOptions.NativeFieldInfoPtr_options))));
+			IntPtr intPtr = *(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(StyledRangeOptions.NativeFieldInfoPtr_options));
 			Il2CppStringArray result;
 			// A zero field pointer means the native array is unset. It maps to null instead of a
 			// wrapper around address zero.
@@ -79,7 +78,7 @@ public class StyledRangeOptions : PropertyAttribute
 			IntPtr pointer = base.Pointer;
 			// The array field is a reference, so the store goes through the write barrier like the
 			// string field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, checked((nint)unchecked((ulong)pointer + (ulong)IL2CPP.il2cpp_field_get_offset(StyledRangeOptions.NativeFieldInfoPtr_options))), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(StyledRangeOptions.NativeFieldInfoPtr_options), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

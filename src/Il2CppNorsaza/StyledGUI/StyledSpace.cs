@@ -19,12 +19,12 @@ public class StyledSpace : PropertyAttribute
 	{
 		get
 		{
-			return *(int*)(checked((nint)unchecked((ulong)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(StyledSpace.NativeFieldInfoPtr_space))));
+			return *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(StyledSpace.NativeFieldInfoPtr_space));
 		}
 		// An int holds no reference, so it is written in place without the GC write barrier.
 		set
 		{
-			*(int*)(checked((nint)unchecked((ulong)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(StyledSpace.NativeFieldInfoPtr_space)))) = value;
+			*(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(StyledSpace.NativeFieldInfoPtr_space)) = value;
 		}
 	}
 

@@ -20,14 +20,14 @@ public class StyledText : PropertyAttribute
 	{
 		get
 		{
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(checked((nint)unchecked((ulong)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(StyledText.NativeFieldInfoPtr_text)))));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(StyledText.NativeFieldInfoPtr_text)));
 		}
 		set
 		{
 			IntPtr pointer = base.Pointer;
 			// The string is converted to a native string first, then stored through the write
 			// barrier so the collector tracks the new reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, checked((nint)unchecked((ulong)pointer + (ulong)IL2CPP.il2cpp_field_get_offset(StyledText.NativeFieldInfoPtr_text))), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(StyledText.NativeFieldInfoPtr_text), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -37,11 +37,11 @@ public class StyledText : PropertyAttribute
 		{
 			// TextAnchor is read at its enum width, so the managed and native enum layouts must
 			// match.
-			return *(TextAnchor*)(checked((nint)unchecked((ulong)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(StyledText.NativeFieldInfoPtr_alignment))));
+			return *(TextAnchor*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(StyledText.NativeFieldInfoPtr_alignment));
 		}
 		set
 		{
-			*(TextAnchor*)(checked((nint)unchecked((ulong)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(StyledText.NativeFieldInfoPtr_alignment)))) = value;
+			*(TextAnchor*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(StyledText.NativeFieldInfoPtr_alignment)) = value;
 		}
 	}
 
@@ -51,11 +51,11 @@ public class StyledText : PropertyAttribute
 		{
 			// The native flag is read directly as a C# bool, so both sides must use the same
 			// one-byte layout.
-			return *(bool*)(checked((nint)unchecked((ulong)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(StyledText.NativeFieldInfoPtr_disabled))));
+			return *(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(StyledText.NativeFieldInfoPtr_disabled));
 		}
 		set
 		{
-			*(bool*)(checked((nint)unchecked((ulong)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(StyledText.NativeFieldInfoPtr_disabled)))) = value;
+			*(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(StyledText.NativeFieldInfoPtr_disabled)) = value;
 		}
 	}
 
@@ -63,11 +63,11 @@ public class StyledText : PropertyAttribute
 	{
 		get
 		{
-			return *(float*)(checked((nint)unchecked((ulong)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(StyledText.NativeFieldInfoPtr_top))));
+			return *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(StyledText.NativeFieldInfoPtr_top));
 		}
 		set
 		{
-			*(float*)(checked((nint)unchecked((ulong)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(StyledText.NativeFieldInfoPtr_top)))) = value;
+			*(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(StyledText.NativeFieldInfoPtr_top)) = value;
 		}
 	}
 
@@ -75,11 +75,11 @@ public class StyledText : PropertyAttribute
 	{
 		get
 		{
-			return *(float*)(checked((nint)unchecked((ulong)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(StyledText.NativeFieldInfoPtr_down))));
+			return *(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(StyledText.NativeFieldInfoPtr_down));
 		}
 		set
 		{
-			*(float*)(checked((nint)unchecked((ulong)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(StyledText.NativeFieldInfoPtr_down)))) = value;
+			*(float*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(StyledText.NativeFieldInfoPtr_down)) = value;
 		}
 	}
 

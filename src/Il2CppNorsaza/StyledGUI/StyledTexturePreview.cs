@@ -20,12 +20,12 @@ public class StyledTexturePreview : PropertyAttribute
 	{
 		get
 		{
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(checked((nint)unchecked((ulong)this.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(StyledTexturePreview.NativeFieldInfoPtr_displayName)))));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(StyledTexturePreview.NativeFieldInfoPtr_displayName)));
 		}
 		set
 		{
 			IntPtr pointer = base.Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, checked((nint)unchecked((ulong)pointer + (ulong)IL2CPP.il2cpp_field_get_offset(StyledTexturePreview.NativeFieldInfoPtr_displayName))), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(StyledTexturePreview.NativeFieldInfoPtr_displayName), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
