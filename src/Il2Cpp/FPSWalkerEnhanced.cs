@@ -307,14 +307,13 @@ public class FPSWalkerEnhanced : UnityEngine.MonoBehaviour
             UnityEngine.CharacterController result;
             // A zero native pointer means the field was never assigned, so null is returned
             // instead of asking the object pool to wrap an empty address.
-            if (!(value == IntPtr.Zero))
+            if (value != IntPtr.Zero)
             {
                 result = Il2CppObjectPool.Get<UnityEngine.CharacterController>(value);
             }
             else
             {
-                UnityEngine.CharacterController characterController = null;
-                result = characterController;
+                result = null;
             }
             return result;
         }
@@ -334,14 +333,13 @@ public class FPSWalkerEnhanced : UnityEngine.MonoBehaviour
             UnityEngine.Transform result;
             // Returns null for an unassigned field; any other pointer is wrapped through the
             // object pool.
-            if (!(value == IntPtr.Zero))
+            if (value != IntPtr.Zero)
             {
                 result = Il2CppObjectPool.Get<UnityEngine.Transform>(value);
             }
             else
             {
-                UnityEngine.Transform transform = null;
-                result = transform;
+                result = null;
             }
             return result;
         }

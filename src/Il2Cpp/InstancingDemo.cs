@@ -178,10 +178,8 @@ public unsafe class InstancingDemo : UnityEngine.MonoBehaviour
         // result is discarded.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        void** __args = null;
         // Awake has no arguments, so a null argument array is passed.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, (IntPtr) __this, (void**) __args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -191,10 +189,8 @@ public unsafe class InstancingDemo : UnityEngine.MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        void** __args = null;
         // Unity calls Update every frame; calling it here as well runs one more native frame step.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, (IntPtr) __this, (void**) __args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -203,9 +199,7 @@ public unsafe class InstancingDemo : UnityEngine.MonoBehaviour
     public InstancingDemo() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InstancingDemo>.NativeClassPtr))
     {
         IntPtr exception = IntPtr.Zero;
-        var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        void** __args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr) __this, (void**) __args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

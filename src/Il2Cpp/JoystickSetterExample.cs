@@ -48,7 +48,7 @@ public class JoystickSetterExample : MonoBehaviour
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 			// A zero slot means the native field is unset, so the getter returns null instead of
 			// wrapping a zero pointer.
-			if (!(intPtr2 == IntPtr.Zero))
+			if (intPtr2 != IntPtr.Zero)
 			{
 				// The object pool hands back a managed wrapper for the native pointer, so repeated
 				// reads of the same field reuse a wrapper rather than build a new one.
@@ -72,7 +72,7 @@ public class JoystickSetterExample : MonoBehaviour
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickSetterExample.NativeFieldInfoPtr_valueText);
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			if (!(intPtr2 == IntPtr.Zero))
+			if (intPtr2 != IntPtr.Zero)
 			{
 				return Il2CppObjectPool.Get<Text>(intPtr2);
 			}
@@ -91,7 +91,7 @@ public class JoystickSetterExample : MonoBehaviour
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickSetterExample.NativeFieldInfoPtr_background);
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			if (!(intPtr2 == IntPtr.Zero))
+			if (intPtr2 != IntPtr.Zero)
 			{
 				return Il2CppObjectPool.Get<Image>(intPtr2);
 			}
@@ -114,7 +114,7 @@ public class JoystickSetterExample : MonoBehaviour
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickSetterExample.NativeFieldInfoPtr_axisSprites);
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			if (!(intPtr2 == IntPtr.Zero))
+			if (intPtr2 != IntPtr.Zero)
 			{
 				return Il2CppObjectPool.Get<Il2CppReferenceArray<Sprite>>(intPtr2);
 			}

@@ -91,9 +91,7 @@ public unsafe class ScreencastInputTextSettingsSO : UnityEngine.ScriptableObject
         // Any native exception comes back through this out slot and is rethrown as a managed
         // exception after the call returns.
         IntPtr exception = IntPtr.Zero;
-        var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        void** __args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr) __this, (void**) __args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
